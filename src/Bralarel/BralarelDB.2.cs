@@ -2030,7 +2030,7 @@ namespace EF6Model.Bralarel
             modelBuilder.Entity<TREATING_DOCTOR_LOCATIONS>()
                 .HasMany(e => e.APPT_DOCTOR_GROUP_SEQUENCES)
                 .WithRequired(e => e.TREATING_DOCTOR_LOCATIONS)
-                .HasForeignKey(e => new { e.CLINIC_CODE, e.DOCTOR_CODE })
+                .HasForeignKey(e => new { e.DOCTOR_CODE, e.CLINIC_CODE })
                 .WillCascadeOnDelete(false);
 
             // Attendances, invoices, recalls, visits and exclusions all need an existing
