@@ -41,22 +41,13 @@ namespace EntityFramework.Firebird
             {
                 Bind(insert.Target);
                 var columns = insert.SetClauses.Cast<DbSetClause>().ToList();
-                var sql = columns.Count == 0
-                    ? "INSERT INTO " + Table(insert.Target) + " DEFAULT VALUES"
-                    : "INSERT INTO " + Table(insert.Target) + " (" + string.Join(", ", columns.Select(c => c.Property.Accept(this)))
-                        + ") VALUES (" + string.Join(", ", columns.Select(c => c.Value.Accept(this))) + ")";
-                return sql + Returning(insert.Returning);
+                return "INSERT INTO " + Table(insert.Target) + " (" + string.Join(", ", columns.Select(c => c.Property.Accept(this)))
+                    + ") VALUES (" + string.Join(", ", columns.Select(c => c.Value.Accept(this))) + ")" + Returning(insert.Returning);
             }
             if (tree is DbUpdateCommandTree update)
             {
                 Bind(update.Target);
-                var sets = update.SetClauses.Cast<DbSetClause>().Select(c => c.Property.Accept(this) + " = " + c.Value.Accept(this)).ToList();
-                if (sets.Count == 0)
-                {
-                    // Nothing to write, only store-generated values to read back.
-                    return "SELECT " + string.Join(", ", ((DbNewInstanceExpression)update.Returning).Arguments.Select(a => a.Accept(this)))
-                        + " FROM " + Table(update.Target) + " WHERE " + update.Predicate.Accept(this);
-                }
+                var sets = update.SetClauses.Cast<DbSetClause>().Select(c => c.Property.Accept(this) + " = " + c.Value.Accept(this));
                 return "UPDATE " + Table(update.Target) + " SET " + string.Join(", ", sets)
                     + " WHERE " + update.Predicate.Accept(this) + Returning(update.Returning);
             }
@@ -145,12 +136,11 @@ namespace EntityFramework.Firebird
             public List<string> OrderBy;
             public string Skip;
             public string Take;
-            public bool Distinct;
             public Symbol Output;
 
             public bool IsPlainFrom
             {
-                get { return Items == null && Where.Count == 0 && GroupBy == null && OrderBy == null && Skip == null && Take == null && !Distinct; }
+                get { return Items == null && Where.Count == 0 && GroupBy == null && OrderBy == null && Skip == null && Take == null; }
             }
 
             public string ToSql()
@@ -162,10 +152,6 @@ namespace EntityFramework.Firebird
                     Flatten(Output, null, new HashSet<string>(), items);
                 }
                 var sql = new StringBuilder("SELECT ");
-                if (Distinct)
-                {
-                    sql.Append("DISTINCT ");
-                }
                 sql.Append(items.Count == 0 ? "1 AS \"X\"" : string.Join(", ", items)).Append(" FROM ").Append(From);
                 if (Where.Count > 0)
                 {
@@ -270,22 +256,22 @@ namespace EntityFramework.Firebird
                     };
                 case DbExpressionKind.Filter:
                     var filter = (DbFilterExpression)expression;
-                    var filtered = Input(filter.Input, s => s.GroupBy == null && s.Skip == null && s.Take == null && !s.Distinct);
+                    var filtered = Input(filter.Input, s => s.GroupBy == null && s.Skip == null && s.Take == null);
                     filtered.Where.Add(filter.Predicate.Accept(this));
                     return filtered;
                 case DbExpressionKind.Project:
                     var project = (DbProjectExpression)expression;
-                    var projected = Input(project.Input, s => !s.Distinct);
+                    var projected = Input(project.Input, s => true);
                     Project(projected, project.Projection);
                     return projected;
                 case DbExpressionKind.Sort:
                     var sort = (DbSortExpression)expression;
-                    var sorted = Input(sort.Input, s => s.Skip == null && s.Take == null && !s.Distinct);
+                    var sorted = Input(sort.Input, s => s.Skip == null && s.Take == null);
                     sorted.OrderBy = sort.SortOrder.Select(SortKey).ToList();
                     return sorted;
                 case DbExpressionKind.Skip:
                     var skip = (DbSkipExpression)expression;
-                    var skipped = Input(skip.Input, s => s.Skip == null && s.Take == null && !s.Distinct);
+                    var skipped = Input(skip.Input, s => s.Skip == null && s.Take == null);
                     skipped.OrderBy = skip.SortOrder.Select(SortKey).ToList();
                     skipped.Skip = Count(skip.Count);
                     return skipped;
@@ -302,25 +288,13 @@ namespace EntityFramework.Firebird
                     }
                     limited.Take = Count(limit.Limit);
                     return limited;
-                case DbExpressionKind.Distinct:
-                    var distinct = Relation(((DbDistinctExpression)expression).Argument, alias);
-                    if (distinct.Skip != null || distinct.Take != null || distinct.Distinct)
-                    {
-                        distinct = Wrap(distinct, alias);
-                    }
-                    distinct.Distinct = true;
-                    return distinct;
                 case DbExpressionKind.InnerJoin:
                 case DbExpressionKind.LeftOuterJoin:
-                case DbExpressionKind.FullOuterJoin:
                     var join = (DbJoinExpression)expression;
-                    var keyword = expression.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN "
-                        : expression.ExpressionKind == DbExpressionKind.LeftOuterJoin ? " LEFT OUTER JOIN " : " FULL OUTER JOIN ";
+                    var keyword = expression.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT OUTER JOIN ";
                     var joined = JoinInputs(new[] { join.Left, join.Right }, keyword);
                     joined.From += " ON " + join.JoinCondition.Accept(this);
                     return joined;
-                case DbExpressionKind.CrossJoin:
-                    return JoinInputs(((DbCrossJoinExpression)expression).Inputs, " CROSS JOIN ");
                 case DbExpressionKind.GroupBy:
                     return GroupBy((DbGroupByExpression)expression);
                 case DbExpressionKind.UnionAll:
@@ -328,7 +302,7 @@ namespace EntityFramework.Firebird
                     var left = Relation(union.Left, alias);
                     var right = Relation(union.Right, alias);
                     var output = left.Projected != null ? new Columns(alias, left.Projected) : Flatten(left.Output, alias, new HashSet<string>(), new List<string>());
-                    return new Select { From = "(" + UnionBranch(left) + " UNION ALL " + UnionBranch(right) + ") " + Quote(alias), Output = output };
+                    return new Select { From = "(" + left.ToSql() + " UNION ALL " + right.ToSql() + ") " + Quote(alias), Output = output };
                 case DbExpressionKind.NewInstance:
                     // A one-row table with no columns, such as the row an Any() query selects from.
                     var rows = (DbNewInstanceExpression)expression;
@@ -360,13 +334,6 @@ namespace EntityFramework.Firebird
             return new Select { From = string.Join(keyword, from), Output = symbol };
         }
 
-        private static string UnionBranch(Select select)
-        {
-            return select.OrderBy != null || select.Skip != null || select.Take != null
-                ? "SELECT * FROM (" + select.ToSql() + ") \"Branch\""
-                : select.ToSql();
-        }
-
         private void Project(Select select, DbExpression projection)
         {
             var row = projection as DbNewInstanceExpression;
@@ -388,7 +355,7 @@ namespace EntityFramework.Firebird
         private Select GroupBy(DbGroupByExpression groupBy)
         {
             var select = Relation(groupBy.Input.Expression, groupBy.Input.VariableName);
-            if (!(select.Items == null && select.GroupBy == null && select.OrderBy == null && select.Skip == null && select.Take == null && !select.Distinct))
+            if (!(select.Items == null && select.GroupBy == null && select.OrderBy == null && select.Skip == null && select.Take == null))
             {
                 select = Wrap(select, groupBy.Input.VariableName);
             }
@@ -544,20 +511,6 @@ namespace EntityFramework.Firebird
             return "(" + expression.Argument.Accept(this) + " IS NULL)";
         }
 
-        public override string Visit(DbArithmeticExpression expression)
-        {
-            var args = expression.Arguments.Select(a => a.Accept(this)).ToList();
-            switch (expression.ExpressionKind)
-            {
-                case DbExpressionKind.Plus: return "(" + args[0] + " + " + args[1] + ")";
-                case DbExpressionKind.Minus: return "(" + args[0] + " - " + args[1] + ")";
-                case DbExpressionKind.Multiply: return "(" + args[0] + " * " + args[1] + ")";
-                case DbExpressionKind.Divide: return "(" + args[0] + " / " + args[1] + ")";
-                case DbExpressionKind.Modulo: return "MOD(" + args[0] + ", " + args[1] + ")";
-                default: return "(-" + args[0] + ")";
-            }
-        }
-
         public override string Visit(DbCaseExpression expression)
         {
             var sql = new StringBuilder("CASE");
@@ -579,45 +532,9 @@ namespace EntityFramework.Firebird
                 + (expression.Escape is DbNullExpression ? "" : " ESCAPE " + expression.Escape.Accept(this)) + ")";
         }
 
-        public override string Visit(DbInExpression expression)
-        {
-            return "(" + expression.Item.Accept(this) + " IN (" + string.Join(", ", expression.List.Select(e => e.Accept(this))) + "))";
-        }
-
-        public override string Visit(DbFunctionExpression expression)
-        {
-            var function = expression.Function;
-            if (function.NamespaceName == "Edm" && expression.Arguments.Count == 2)
-            {
-                var text = expression.Arguments[0].Accept(this);
-                switch (function.Name)
-                {
-                    case "Contains": return Like(text, "'%' || ", expression.Arguments[1], " || '%'");
-                    case "StartsWith": return Like(text, "", expression.Arguments[1], " || '%'");
-                    case "EndsWith": return Like(text, "'%' || ", expression.Arguments[1], "");
-                }
-            }
-            throw new NotSupportedException("Firebird provider: function " + function.FullName);
-        }
-
-        /// <summary>
-        /// A LIKE whose pattern matches the search text literally: its wildcards and escape
-        /// character are escaped in SQL, whatever value the parameter holds.
-        /// </summary>
-        private string Like(string text, string before, DbExpression search, string after)
-        {
-            var escaped = "REPLACE(REPLACE(REPLACE(" + search.Accept(this) + ", '\\', '\\\\'), '%', '\\%'), '_', '\\_')";
-            return "(" + text + " LIKE " + before + escaped + after + " ESCAPE '\\')";
-        }
-
         public override string Visit(DbIsEmptyExpression expression)
         {
             return "(NOT EXISTS (" + Relation(expression.Argument, "Exists").ToSql() + "))";
-        }
-
-        public override string Visit(DbElementExpression expression)
-        {
-            return "(" + Relation(expression.Argument, "Element").ToSql() + ")";
         }
 
         public override string Visit(DbExpression expression)
@@ -651,5 +568,9 @@ namespace EntityFramework.Firebird
         public override string Visit(DbLimitExpression expression) { return Visit((DbExpression)expression); }
         public override string Visit(DbDistinctExpression expression) { return Visit((DbExpression)expression); }
         public override string Visit(DbLambdaExpression expression) { return Visit((DbExpression)expression); }
+        public override string Visit(DbArithmeticExpression expression) { return Visit((DbExpression)expression); }
+        public override string Visit(DbElementExpression expression) { return Visit((DbExpression)expression); }
+        public override string Visit(DbFunctionExpression expression) { return Visit((DbExpression)expression); }
+        public override string Visit(DbInExpression expression) { return Visit((DbExpression)expression); }
     }
 }
