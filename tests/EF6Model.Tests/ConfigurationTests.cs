@@ -1,4 +1,5 @@
 using System.Linq;
+using EF6Model.Bralarel;
 using EF6Model.Evvinix;
 using Xunit;
 
@@ -7,12 +8,15 @@ namespace EF6Model.Tests
     public class ConfigurationTests
     {
         [Fact]
-        public void ParameterlessConstructorReachesTheConfiguredDatabase()
+        public void ParameterlessConstructorsReachTheConfiguredDatabases()
         {
-            using (var db = new EvvinixDB())
+            using (var practice = new BralarelDB())
+            using (var clinical = new EvvinixDB())
             {
-                Assert.EndsWith("evvinix.fdb", db.Database.Connection.Database);
-                Assert.Equal(0, db.CRS_ENCOUNTER.Count(e => e.ENCOUNTER_ID == -1));
+                Assert.EndsWith("bralarel.fdb", practice.Database.Connection.Database);
+                Assert.EndsWith("evvinix.fdb", clinical.Database.Connection.Database);
+                Assert.False(practice.PATIENTS.Any(p => p.PATIENT_ID == -1));
+                Assert.False(clinical.CRS_ENCOUNTER.Any(e => e.ENCOUNTER_ID == -1));
             }
         }
     }
