@@ -341,13 +341,22 @@ namespace EntityFramework.Firebird
             {
                 throw new NotSupportedException("Firebird provider: projection " + projection.ExpressionKind);
             }
+            SelectItems(select, rowType, row.Arguments.Select(a => a.Accept(this)).ToList());
+        }
+
+        /// <summary>
+        /// Makes the select list of a projected row: each value under its property's name, cut
+        /// to Firebird's identifier length and kept unique.
+        /// </summary>
+        private static void SelectItems(Select select, RowType rowType, List<string> values)
+        {
             select.Items = new List<string>();
             select.Projected = new List<KeyValuePair<string, string>>();
             var used = new HashSet<string>();
-            for (var i = 0; i < row.Arguments.Count; i++)
+            for (var i = 0; i < values.Count; i++)
             {
                 var name = UniqueName(rowType.Properties[i].Name, used);
-                select.Items.Add(row.Arguments[i].Accept(this) + " AS " + Quote(name));
+                select.Items.Add(values[i] + " AS " + Quote(name));
                 select.Projected.Add(new KeyValuePair<string, string>(rowType.Properties[i].Name, name));
             }
         }
@@ -363,16 +372,7 @@ namespace EntityFramework.Firebird
             variables[groupBy.Input.GroupVariableName] = select.Output;
             var rowType = (RowType)((CollectionType)groupBy.ResultType.EdmType).TypeUsage.EdmType;
             select.GroupBy = groupBy.Keys.Select(k => k.Accept(this)).ToList();
-            select.Items = new List<string>();
-            select.Projected = new List<KeyValuePair<string, string>>();
-            var values = select.GroupBy.Concat(groupBy.Aggregates.Select(Aggregate)).ToList();
-            var used = new HashSet<string>();
-            for (var i = 0; i < values.Count; i++)
-            {
-                var name = UniqueName(rowType.Properties[i].Name, used);
-                select.Items.Add(values[i] + " AS " + Quote(name));
-                select.Projected.Add(new KeyValuePair<string, string>(rowType.Properties[i].Name, name));
-            }
+            SelectItems(select, rowType, select.GroupBy.Concat(groupBy.Aggregates.Select(Aggregate)).ToList());
             return select;
         }
 
