@@ -13,6 +13,13 @@ if ! command -v isql-fb >/dev/null || [ ! -x /usr/sbin/fbguard ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq firebird3.0-server firebird3.0-utils >/dev/null
 fi
 
+# A server started elsewhere (by the package, say) with another SYSDBA password is stopped first.
+if pgrep -x firebird >/dev/null && ! fbsvcmgr localhost:service_mgr -user SYSDBA -password "$password" info_server_version >/dev/null 2>&1; then
+    pkill -x fbguard || true
+    pkill -x firebird || true
+    while pgrep -x firebird >/dev/null; do sleep 0.2; done
+fi
+
 if ! pgrep -x firebird >/dev/null; then
     sed -i 's/^#*\s*RemoteBindAddress\s*=.*/RemoteBindAddress = 127.0.0.1/' "$conf"
     # The server is down, so the security database opens embedded, with no password.
