@@ -34,13 +34,10 @@ namespace EntityFramework.Firebird
             "<Type Name=\"blob\" PrimitiveTypeKind=\"Binary\"><FacetDescriptions><MaxLength DefaultValue=\"2147483647\" Constant=\"true\" /><FixedLength DefaultValue=\"false\" Constant=\"true\" /></FacetDescriptions></Type>" +
             "</Types></ProviderManifest>";
 
-        public FbProviderManifest(string manifestToken)
+        public FbProviderManifest()
             : base(XmlReader.Create(new StringReader(Xml)))
         {
-            Token = manifestToken;
         }
-
-        public string Token { get; private set; }
 
         public override TypeUsage GetEdmType(TypeUsage storeType)
         {
@@ -75,26 +72,14 @@ namespace EntityFramework.Firebird
                         return TypeUsage.CreateStringTypeUsage(Store("blob sub_type text"), false, false);
                     }
                     return TypeUsage.CreateStringTypeUsage(Store(fixedLength ? "char" : "varchar"), false, fixedLength, length.Value);
-                case PrimitiveTypeKind.Binary:
-                    return TypeUsage.CreateBinaryTypeUsage(Store("blob"), false);
                 case PrimitiveTypeKind.Decimal:
                     return TypeUsage.CreateDecimalTypeUsage(Store("decimal"), Facet(edmType, "Precision", (byte)18), Facet(edmType, "Scale", (byte)4));
-                case PrimitiveTypeKind.DateTime:
-                    return TypeUsage.CreateDefaultTypeUsage(Store("timestamp"));
-                case PrimitiveTypeKind.Int16:
-                    return TypeUsage.CreateDefaultTypeUsage(Store("smallint"));
-                case PrimitiveTypeKind.Int32:
-                    return TypeUsage.CreateDefaultTypeUsage(Store("int"));
-                case PrimitiveTypeKind.Int64:
-                    return TypeUsage.CreateDefaultTypeUsage(Store("bigint"));
-                case PrimitiveTypeKind.Single:
-                    return TypeUsage.CreateDefaultTypeUsage(Store("float"));
-                case PrimitiveTypeKind.Double:
-                    return TypeUsage.CreateDefaultTypeUsage(Store("double"));
-                case PrimitiveTypeKind.Boolean:
-                    return TypeUsage.CreateDefaultTypeUsage(Store("boolean"));
                 default:
-                    throw new NotSupportedException("Firebird provider: no store type for " + kind);
+                    if (!StoreNames.TryGetValue(kind, out var name))
+                    {
+                        throw new NotSupportedException("Firebird provider: no store type for " + kind);
+                    }
+                    return TypeUsage.CreateDefaultTypeUsage(Store(name));
             }
         }
 
@@ -142,7 +127,7 @@ namespace EntityFramework.Firebird
         }
 
         /// <summary>
-        /// The store type that a canonical type of a command tree (an aggregate's result, say) takes.
+        /// The store type that each CLR-backed kind takes (text and decimals add their facets).
         /// </summary>
         private static readonly Dictionary<PrimitiveTypeKind, string> StoreNames = new Dictionary<PrimitiveTypeKind, string>
         {
@@ -154,8 +139,7 @@ namespace EntityFramework.Firebird
 
         private static int? MaxLength(TypeUsage type)
         {
-            return type.Facets.TryGetValue("MaxLength", false, out var facet) && !facet.IsUnbounded && facet.Value != null
-                ? (int?)facet.Value : null;
+            return Facet<int?>(type, "MaxLength", null);
         }
 
         private static T Facet<T>(TypeUsage type, string name, T fallback)

@@ -42,7 +42,7 @@ namespace EntityFramework.Firebird
 
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
         {
-            return new FbProviderManifest(manifestToken);
+            return new FbProviderManifest();
         }
 
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
