@@ -136,11 +136,12 @@ namespace EntityFramework.Firebird
             public List<string> OrderBy;
             public string Skip;
             public string Take;
+            public bool Distinct;
             public Symbol Output;
 
             public bool IsPlainFrom
             {
-                get { return Items == null && Where.Count == 0 && GroupBy == null && OrderBy == null && Skip == null && Take == null; }
+                get { return Items == null && Where.Count == 0 && GroupBy == null && OrderBy == null && Skip == null && Take == null && !Distinct; }
             }
 
             public string ToSql()
@@ -152,6 +153,10 @@ namespace EntityFramework.Firebird
                     Flatten(Output, null, new HashSet<string>(), items);
                 }
                 var sql = new StringBuilder("SELECT ");
+                if (Distinct)
+                {
+                    sql.Append("DISTINCT ");
+                }
                 sql.Append(items.Count == 0 ? "1 AS \"X\"" : string.Join(", ", items)).Append(" FROM ").Append(From);
                 if (Where.Count > 0)
                 {
@@ -256,22 +261,22 @@ namespace EntityFramework.Firebird
                     };
                 case DbExpressionKind.Filter:
                     var filter = (DbFilterExpression)expression;
-                    var filtered = Input(filter.Input, s => s.GroupBy == null && s.Skip == null && s.Take == null);
+                    var filtered = Input(filter.Input, s => s.GroupBy == null && s.Skip == null && s.Take == null && !s.Distinct);
                     filtered.Where.Add(filter.Predicate.Accept(this));
                     return filtered;
                 case DbExpressionKind.Project:
                     var project = (DbProjectExpression)expression;
-                    var projected = Input(project.Input, s => true);
+                    var projected = Input(project.Input, s => !s.Distinct);
                     Project(projected, project.Projection);
                     return projected;
                 case DbExpressionKind.Sort:
                     var sort = (DbSortExpression)expression;
-                    var sorted = Input(sort.Input, s => s.Skip == null && s.Take == null);
+                    var sorted = Input(sort.Input, s => s.Skip == null && s.Take == null && !s.Distinct);
                     sorted.OrderBy = sort.SortOrder.Select(SortKey).ToList();
                     return sorted;
                 case DbExpressionKind.Skip:
                     var skip = (DbSkipExpression)expression;
-                    var skipped = Input(skip.Input, s => s.Skip == null && s.Take == null);
+                    var skipped = Input(skip.Input, s => s.Skip == null && s.Take == null && !s.Distinct);
                     skipped.OrderBy = skip.SortOrder.Select(SortKey).ToList();
                     skipped.Skip = Count(skip.Count);
                     return skipped;
@@ -288,6 +293,14 @@ namespace EntityFramework.Firebird
                     }
                     limited.Take = Count(limit.Limit);
                     return limited;
+                case DbExpressionKind.Distinct:
+                    var distinct = Relation(((DbDistinctExpression)expression).Argument, alias);
+                    if (distinct.Skip != null || distinct.Take != null || distinct.Distinct)
+                    {
+                        distinct = Wrap(distinct, alias);
+                    }
+                    distinct.Distinct = true;
+                    return distinct;
                 case DbExpressionKind.InnerJoin:
                 case DbExpressionKind.LeftOuterJoin:
                     var join = (DbJoinExpression)expression;
@@ -295,6 +308,8 @@ namespace EntityFramework.Firebird
                     var joined = JoinInputs(new[] { join.Left, join.Right }, keyword);
                     joined.From += " ON " + join.JoinCondition.Accept(this);
                     return joined;
+                case DbExpressionKind.CrossJoin:
+                    return JoinInputs(((DbCrossJoinExpression)expression).Inputs, " CROSS JOIN ");
                 case DbExpressionKind.GroupBy:
                     return GroupBy((DbGroupByExpression)expression);
                 case DbExpressionKind.UnionAll:
@@ -364,7 +379,7 @@ namespace EntityFramework.Firebird
         private Select GroupBy(DbGroupByExpression groupBy)
         {
             var select = Relation(groupBy.Input.Expression, groupBy.Input.VariableName);
-            if (!(select.Items == null && select.GroupBy == null && select.OrderBy == null && select.Skip == null && select.Take == null))
+            if (!(select.Items == null && select.GroupBy == null && select.OrderBy == null && select.Skip == null && select.Take == null && !select.Distinct))
             {
                 select = Wrap(select, groupBy.Input.VariableName);
             }
@@ -511,6 +526,20 @@ namespace EntityFramework.Firebird
             return "(" + expression.Argument.Accept(this) + " IS NULL)";
         }
 
+        public override string Visit(DbArithmeticExpression expression)
+        {
+            var args = expression.Arguments.Select(a => a.Accept(this)).ToList();
+            switch (expression.ExpressionKind)
+            {
+                case DbExpressionKind.Plus: return "(" + args[0] + " + " + args[1] + ")";
+                case DbExpressionKind.Minus: return "(" + args[0] + " - " + args[1] + ")";
+                case DbExpressionKind.Multiply: return "(" + args[0] + " * " + args[1] + ")";
+                case DbExpressionKind.Divide: return "(" + args[0] + " / " + args[1] + ")";
+                case DbExpressionKind.Modulo: return "MOD(" + args[0] + ", " + args[1] + ")";
+                default: return "(-" + args[0] + ")";
+            }
+        }
+
         public override string Visit(DbCaseExpression expression)
         {
             var sql = new StringBuilder("CASE");
@@ -535,6 +564,43 @@ namespace EntityFramework.Firebird
         public override string Visit(DbIsEmptyExpression expression)
         {
             return "(NOT EXISTS (" + Relation(expression.Argument, "Exists").ToSql() + "))";
+        }
+
+        /// <summary>
+        /// The canonical functions that EF gives for the common string and date members, in their Firebird 3 form.
+        /// </summary>
+        public override string Visit(DbFunctionExpression expression)
+        {
+            var function = expression.Function;
+            var args = expression.Arguments.Select(a => a.Accept(this)).ToList();
+            switch (function.NamespaceName == "Edm" ? function.Name : null)
+            {
+                // EF casts any operand that is not text before it concatenates.
+                case "Concat": return "(" + args[0] + " || " + args[1] + ")";
+                case "ToUpper": return "UPPER(" + args[0] + ")";
+                case "ToLower": return "LOWER(" + args[0] + ")";
+                case "Trim": return "TRIM(" + args[0] + ")";
+                case "LTrim": return "TRIM(LEADING FROM " + args[0] + ")";
+                case "RTrim": return "TRIM(TRAILING FROM " + args[0] + ")";
+                case "Length": return "CHAR_LENGTH(" + args[0] + ")";
+                case "Substring": return "SUBSTRING(" + args[0] + " FROM " + args[1] + " FOR " + args[2] + ")";
+                case "IndexOf": return "POSITION(" + args[0] + " IN " + args[1] + ")";
+                case "Year":
+                case "Month":
+                case "Day":
+                case "Hour":
+                case "Minute":
+                    return "EXTRACT(" + function.Name.ToUpperInvariant() + " FROM " + args[0] + ")";
+                // Firebird gives seconds with their fraction; the canonical function gives whole seconds.
+                case "Second": return "CAST(FLOOR(EXTRACT(SECOND FROM " + args[0] + ")) AS INTEGER)";
+                case "TruncateTime": return "CAST(CAST(" + args[0] + " AS DATE) AS TIMESTAMP)";
+                default: throw new NotSupportedException("Firebird provider: function " + function.FullName);
+            }
+        }
+
+        public override string Visit(DbElementExpression expression)
+        {
+            return "(" + Relation(expression.Argument, "Element").ToSql() + ")";
         }
 
         public override string Visit(DbExpression expression)
@@ -568,9 +634,6 @@ namespace EntityFramework.Firebird
         public override string Visit(DbLimitExpression expression) { return Visit((DbExpression)expression); }
         public override string Visit(DbDistinctExpression expression) { return Visit((DbExpression)expression); }
         public override string Visit(DbLambdaExpression expression) { return Visit((DbExpression)expression); }
-        public override string Visit(DbArithmeticExpression expression) { return Visit((DbExpression)expression); }
-        public override string Visit(DbElementExpression expression) { return Visit((DbExpression)expression); }
-        public override string Visit(DbFunctionExpression expression) { return Visit((DbExpression)expression); }
         public override string Visit(DbInExpression expression) { return Visit((DbExpression)expression); }
     }
 }

@@ -52,6 +52,45 @@ namespace EF6Model.Tests
         }
 
         [Fact]
+        public void ReadsWithTheCommonLinqShapesOfCallers()
+        {
+            using (var db = new BralarelDB(Databases.Bralarel))
+            {
+                db.PATIENTS.Add(Filled(new PATIENT { PATIENT_ID = 1401, GIVEN_NAME = "Pat", FAMILY_NAME = "Linq" }));
+                db.REFERRAL_DOCTORS.Add(Filled(new REFERRAL_DOCTORS { REFERRAL_DOCTOR_ID = 1401, GIVEN_NAME = "Grace", FAMILY_NAME = "Hopper", IS_ACTIVE = "Y" }));
+                db.REFERRAL_DOCTORS.Add(Filled(new REFERRAL_DOCTORS { REFERRAL_DOCTOR_ID = 1402, GIVEN_NAME = "Alan", FAMILY_NAME = "Turing", IS_ACTIVE = "N" }));
+                db.REFERRAL_DOCTORS.Add(Filled(new REFERRAL_DOCTORS { REFERRAL_DOCTOR_ID = 1403, GIVEN_NAME = "Ada", FAMILY_NAME = "Byron", IS_ACTIVE = "Y" }));
+                db.REFERRALS.Add(Filled(new REFERRAL { REFERRAL_ID = 1401, PATIENT_ID = 1401, REFERRAL_DOCTOR_ID = 1401, REFERRAL_DATE = new DateTime(2026, 3, 4, 10, 20, 30), REFERRAL_PERIOD = 6 }));
+                db.REFERRALS.Add(Filled(new REFERRAL { REFERRAL_ID = 1402, PATIENT_ID = 1401, REFERRAL_DOCTOR_ID = 1403, REFERRAL_DATE = new DateTime(2025, 3, 4), REFERRAL_PERIOD = 3 }));
+                db.ITEM_GROUPS.Add(Filled(new ITEM_GROUPS { GROUP_CODE = "Q1", CATEGORY_CODE = "Q" }));
+                db.ITEM_GROUPS.Add(Filled(new ITEM_GROUPS { GROUP_CODE = "Q2", CATEGORY_CODE = "Q" }));
+                db.SaveChanges();
+            }
+            using (var db = new BralarelDB(Databases.Bralarel))
+            {
+                var doctors = db.REFERRAL_DOCTORS.Where(d => d.REFERRAL_DOCTOR_ID > 1400 && d.REFERRAL_DOCTOR_ID < 1500);
+                var referrals = db.REFERRALS.Where(r => r.REFERRAL_ID > 1400 && r.REFERRAL_ID < 1500);
+                var groups = db.ITEM_GROUPS.Where(g => g.CATEGORY_CODE == "Q");
+
+                Assert.Equal(new[] { "N", "Y" }, doctors.Select(d => d.IS_ACTIVE).Distinct().OrderBy(a => a));
+                Assert.Equal(new[] { "Y" }, (from r in referrals join d in doctors on r.REFERRAL_DOCTOR_ID equals d.REFERRAL_DOCTOR_ID select d.IS_ACTIVE).Distinct());
+                Assert.Equal(new[] { "Q1Q1", "Q1Q2", "Q2Q1", "Q2Q2" }, (from a in groups from b in groups select a.GROUP_CODE.Trim() + b.GROUP_CODE.Trim()).OrderBy(c => c));
+                Assert.Equal(2, db.PATIENTS.Where(p => p.PATIENT_ID == 1401).Select(p => p.REFERRALS.Count()).Single());
+                Assert.Equal(new[] { 1401 }, referrals.Where(r => r.REFERRAL_PERIOD * 2 > 10).Select(r => r.REFERRAL_ID));
+                Assert.Equal(new[] { "N:1", "Y:2" }, doctors.GroupBy(d => d.IS_ACTIVE).Select(g => g.Key + ":" + g.Count()).OrderBy(k => k));
+
+                var hopper = doctors.Where(d => d.FAMILY_NAME.ToUpper() == "HOPPER");
+                Assert.Equal(new { NAME = "Grace Hopper", LOWER = "hopper", LENGTH = 5, START = "Hop", AT = 2 },
+                    hopper.Select(d => new { NAME = d.GIVEN_NAME + " " + d.FAMILY_NAME, LOWER = d.FAMILY_NAME.ToLower(), LENGTH = d.GIVEN_NAME.Length, START = d.FAMILY_NAME.Substring(0, 3), AT = d.FAMILY_NAME.IndexOf("pp") }).Single());
+                Assert.Equal(new[] { "Q|Q  |Q" }, groups.Where(g => g.GROUP_CODE == "Q1").Select(g => g.CATEGORY_CODE.Trim() + "|" + g.CATEGORY_CODE.TrimStart() + "|" + g.CATEGORY_CODE.TrimEnd()));
+
+                Assert.Equal(new[] { 1401 }, referrals.Where(r => r.REFERRAL_DATE.Year == 2026).Select(r => r.REFERRAL_ID));
+                Assert.Equal(new { Month = 3, Day = 4, Hour = 10, Minute = 20, Second = 30, Date = (DateTime?)new DateTime(2026, 3, 4) },
+                    referrals.Where(r => r.REFERRAL_ID == 1401).Select(r => new { r.REFERRAL_DATE.Month, r.REFERRAL_DATE.Day, r.REFERRAL_DATE.Hour, r.REFERRAL_DATE.Minute, r.REFERRAL_DATE.Second, Date = DbFunctions.TruncateTime(r.REFERRAL_DATE) }).Single());
+            }
+        }
+
+        [Fact]
         public void WritesPatientsAndAppointmentsAndReadsComputedColumns()
         {
             var birthday = DateTime.Today.AddYears(-30).AddDays(1);
