@@ -237,14 +237,14 @@ namespace EntityFramework.Firebird
         /// The select of a binding's input, wrapped when it can no longer take what the consumer
         /// adds, with the binding's variable naming its row.
         /// </summary>
-        private Select Input(DbExpressionBinding binding, Func<Select, bool> canExtend)
+        private Select Input(DbExpression input, string variableName, Func<Select, bool> canExtend)
         {
-            var select = Relation(binding.Expression, binding.VariableName);
+            var select = Relation(input, variableName);
             if (select.Items != null || !canExtend(select))
             {
-                select = Wrap(select, binding.VariableName);
+                select = Wrap(select, variableName);
             }
-            variables[binding.VariableName] = select.Output;
+            variables[variableName] = select.Output;
             return select;
         }
 
@@ -261,22 +261,22 @@ namespace EntityFramework.Firebird
                     };
                 case DbExpressionKind.Filter:
                     var filter = (DbFilterExpression)expression;
-                    var filtered = Input(filter.Input, s => s.GroupBy == null && s.Skip == null && s.Take == null && !s.Distinct);
+                    var filtered = Input(filter.Input.Expression, filter.Input.VariableName, s => s.GroupBy == null && s.Skip == null && s.Take == null && !s.Distinct);
                     filtered.Where.Add(filter.Predicate.Accept(this));
                     return filtered;
                 case DbExpressionKind.Project:
                     var project = (DbProjectExpression)expression;
-                    var projected = Input(project.Input, s => !s.Distinct);
+                    var projected = Input(project.Input.Expression, project.Input.VariableName, s => !s.Distinct);
                     Project(projected, project.Projection);
                     return projected;
                 case DbExpressionKind.Sort:
                     var sort = (DbSortExpression)expression;
-                    var sorted = Input(sort.Input, s => s.Skip == null && s.Take == null && !s.Distinct);
+                    var sorted = Input(sort.Input.Expression, sort.Input.VariableName, s => s.Skip == null && s.Take == null && !s.Distinct);
                     sorted.OrderBy = sort.SortOrder.Select(SortKey).ToList();
                     return sorted;
                 case DbExpressionKind.Skip:
                     var skip = (DbSkipExpression)expression;
-                    var skipped = Input(skip.Input, s => s.Skip == null && s.Take == null && !s.Distinct);
+                    var skipped = Input(skip.Input.Expression, skip.Input.VariableName, s => s.Skip == null && s.Take == null && !s.Distinct);
                     skipped.OrderBy = skip.SortOrder.Select(SortKey).ToList();
                     skipped.Skip = Count(skip.Count);
                     return skipped;
@@ -378,12 +378,8 @@ namespace EntityFramework.Firebird
 
         private Select GroupBy(DbGroupByExpression groupBy)
         {
-            var select = Relation(groupBy.Input.Expression, groupBy.Input.VariableName);
-            if (!(select.Items == null && select.GroupBy == null && select.OrderBy == null && select.Skip == null && select.Take == null && !select.Distinct))
-            {
-                select = Wrap(select, groupBy.Input.VariableName);
-            }
-            variables[groupBy.Input.VariableName] = select.Output;
+            var select = Input(groupBy.Input.Expression, groupBy.Input.VariableName,
+                s => s.GroupBy == null && s.OrderBy == null && s.Skip == null && s.Take == null && !s.Distinct);
             variables[groupBy.Input.GroupVariableName] = select.Output;
             var rowType = (RowType)((CollectionType)groupBy.ResultType.EdmType).TypeUsage.EdmType;
             select.GroupBy = groupBy.Keys.Select(k => k.Accept(this)).ToList();
