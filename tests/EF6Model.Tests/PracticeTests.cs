@@ -135,8 +135,9 @@ namespace EF6Model.Tests
                 clinic.SCHEDULES.Add(new SCHEDULE { SCHEDULE_ID = 1301, BEGIN_DATE = DateTime.Today });
                 clinic.SCHEDULES.Add(new SCHEDULE { SCHEDULE_ID = 1302, BEGIN_DATE = DateTime.Today });
                 clinic.SCHEDULES.First().APPOINTMENTS.Add(new APPOINTMENT { APPOINTMENT_ID = 1301, APPOINTMENT_TIME = DateTime.Today });
-                var location = db.TREATING_DOCTOR_LOCATIONS.Add(Filled(new TREATING_DOCTOR_LOCATIONS { DOCTOR_CODE = "L01", CLINIC_CODE = "L01" }));
+                var location = db.TREATING_DOCTOR_LOCATIONS.Add(Filled(new TREATING_DOCTOR_LOCATIONS { DOCTOR_CODE = "D01", CLINIC_CODE = "L01" }));
                 location.DOCTOR_SCHEDULE_EXCLUSIONS.Add(new DOCTOR_SCHEDULE_EXCLUSIONS { EXCLUSION_ID = 1301 });
+                db.APPT_DOCTOR_GROUP_SEQUENCES.Add(new APPT_DOCTOR_GROUP_SEQUENCES { APPT_DOCTOR_GROUP_ID = 1301, DOCTOR_CODE = "D01", CLINIC_CODE = "L01" });
                 var staff = db.STAFF.Add(Filled(new STAFF { STAFF_ID = "L01", USER_NAME = "linker" }));
                 var role = db.ROLES.Add(Filled(new ROLE { ROLE_ID = 1301, ROLE_NAME = "Linker" }));
                 db.FUNCTIONS.Add(Filled(new FUNCTION { FUNCTION_ID = 1301 }));
@@ -150,8 +151,9 @@ namespace EF6Model.Tests
                 Assert.Equal(new[] { 1301, 1302 }, clinic.SCHEDULES.Select(s => s.SCHEDULE_ID).OrderBy(i => i));
                 Assert.Equal(1301, clinic.SCHEDULES.Single(s => s.SCHEDULE_ID == 1301).APPOINTMENTS.Single().APPOINTMENT_ID);
                 Assert.Same(clinic, db.SCHEDULES.Find(1302).CLINIC);
-                // The exclusion reaches its location through the composite key (DOCTOR_CODE, CLINIC_CODE).
-                Assert.Equal("L01", db.DOCTOR_SCHEDULE_EXCLUSIONS.Find(1301).TREATING_DOCTOR_LOCATIONS.DOCTOR_CODE);
+                // The exclusion and the sequence row reach their location through the composite key (DOCTOR_CODE, CLINIC_CODE).
+                Assert.Equal("D01", db.DOCTOR_SCHEDULE_EXCLUSIONS.Find(1301).TREATING_DOCTOR_LOCATIONS.DOCTOR_CODE);
+                Assert.Equal("D01", db.APPT_DOCTOR_GROUP_SEQUENCES.Single(s => s.APPT_DOCTOR_GROUP_ID == 1301).TREATING_DOCTOR_LOCATIONS.DOCTOR_CODE);
 
                 var role = db.STAFF.Find("L01").ROLES.Single();
                 Assert.Equal("Linker", role.ROLE_NAME);
