@@ -2,7 +2,6 @@
 // the provider manifest that maps the model's CLR types to Firebird 3 column types.
 using System;
 using System.Collections.Generic;
-using System.Data.Entity;
 using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.IO;

@@ -1,6 +1,5 @@
 // Stands in for the EntityFramework.Firebird package, which the registry does not serve:
 // EF6's provider services for Firebird, handing connections and commands on to FirebirdClient.
-using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.Entity.Core.Common;
