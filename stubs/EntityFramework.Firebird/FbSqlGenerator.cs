@@ -218,18 +218,23 @@ namespace EntityFramework.Firebird
             return join;
         }
 
-        private static Select Wrap(Select inner, string alias)
+        /// <summary>
+        /// The row that a derived table aliased alias gives when it selects from inner; inner's
+        /// select list is fixed to match.
+        /// </summary>
+        private static Symbol DerivedOutput(Select inner, string alias)
         {
-            Symbol output;
             if (inner.Projected != null)
             {
-                output = new Columns(alias, inner.Projected);
+                return new Columns(alias, inner.Projected);
             }
-            else
-            {
-                inner.Items = new List<string>();
-                output = Flatten(inner.Output, alias, new HashSet<string>(), inner.Items);
-            }
+            inner.Items = new List<string>();
+            return Flatten(inner.Output, alias, new HashSet<string>(), inner.Items);
+        }
+
+        private static Select Wrap(Select inner, string alias)
+        {
+            var output = DerivedOutput(inner, alias);
             return new Select { From = "(" + inner.ToSql() + ") " + Quote(alias), Output = output };
         }
 
@@ -316,7 +321,7 @@ namespace EntityFramework.Firebird
                     var union = (DbUnionAllExpression)expression;
                     var left = Relation(union.Left, alias);
                     var right = Relation(union.Right, alias);
-                    var output = left.Projected != null ? new Columns(alias, left.Projected) : Flatten(left.Output, alias, new HashSet<string>(), new List<string>());
+                    var output = DerivedOutput(left, alias);
                     return new Select { From = "(" + left.ToSql() + " UNION ALL " + right.ToSql() + ") " + Quote(alias), Output = output };
                 case DbExpressionKind.NewInstance:
                     // A one-row table with no columns, such as the row an Any() query selects from.
